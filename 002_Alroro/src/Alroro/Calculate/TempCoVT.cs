@@ -1,5 +1,5 @@
 using System;
-using Alroro.Data.CatalogElement;
+using static Alroro.Data.CatalogElement;
 
 namespace Alroro.Calculate
 {

@@ -52,9 +52,9 @@ namespace Alroro.Data
         {
             int result = (int)Manufacturer.None;
             Config config = Config.Instance;
-            if (config.IsPurmo)
+            if (config.IsQualavia)
                 result |= (int)Manufacturer.Purmo;
-            if (config.IsVogelUndNoot)
+            if (config.IsWelvoLor)
                 result |= (int)Manufacturer.VogelUndNoot;
             return result;
         }
