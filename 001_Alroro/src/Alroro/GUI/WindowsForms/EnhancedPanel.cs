@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Alroro.GUI.WindowsForms
+namespace Alroro.GUI.WindowsForms.Controls
 {
     class EnhancedPanel : Panel
     {

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Alroro.GUI.WindowsForms
+namespace Alroro.GUI.WindowsForms.Controls
 {
   class EnhancedTableLayoutPanel: TableLayoutPanel
   {

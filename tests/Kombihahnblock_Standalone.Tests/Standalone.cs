@@ -1,0 +1,40 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Alroro;
+using Alroro.Data;
+using Alroro.i18n;
+using Xunit;
+
+// Program holds one shared state: the tests must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Kombihahnblock_Standalone.Tests
+{
+    static class Standalone
+    {
+        /// <summary>
+        /// Sets up Program as Main does before the first window; a new project each time.
+        /// </summary>
+        public static void Init()
+        {
+            Program.Config = Config.GetInstance();
+            Program.Catalog = CatalogCreator.Create();
+            Program.Language = new Language();
+            Program.Data = new Container();
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Raises Click as a mouse click on the control does.
+        /// </summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+    }
+}
