@@ -65,11 +65,17 @@ namespace Kombihahnblock_Standalone.Tests
                 Standalone.Click(Standalone.Find<PictureBox>(window, "ButtonBack"));
                 Assert.IsType<Project>(visible());
 
+                Standalone.Click(Standalone.Find<PictureBox>(window, "ButtonForward"));
+                Assert.IsType<Calculation>(visible());
+                Assert.Equal("Alibori", Standalone.Find<ComboBox>(window, "RadiatorName").Text);
+                Standalone.Click(Standalone.Find<PictureBox>(window, "ButtonForward"));
+                Assert.IsType<Calculation>(visible());
+
                 Standalone.Click(Standalone.Find<PictureBox>(window, "ButtonPrint"));
                 Assert.IsType<Print>(visible());
 
                 Standalone.Click(Standalone.Find<PictureBox>(window, "ButtonBack"));
-                Assert.IsType<Project>(visible());
+                Assert.IsType<Calculation>(visible());
             }
         }
     }

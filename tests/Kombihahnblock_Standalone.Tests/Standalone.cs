@@ -34,7 +34,21 @@ namespace Kombihahnblock_Standalone.Tests
         /// </summary>
         public static void Click(Control control)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            Raise(control, "OnClick");
+        }
+
+        /// <summary>
+        /// Types the text into the box and leaves it, which raises Validated.
+        /// </summary>
+        public static void Type(TextBox box, string text)
+        {
+            box.Text = text;
+            Raise(box, "OnValidated");
+        }
+
+        private static void Raise(Control control, string method)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
     }
 }

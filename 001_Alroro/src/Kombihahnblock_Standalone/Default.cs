@@ -26,7 +26,7 @@ namespace Kombihahnblock_Standalone
                 Header.Image = Properties.Resources.head;
             }
 
-            pages = new UserControl[] { new Project() };
+            pages = new UserControl[] { new Project(), new Calculation() };
             foreach (UserControl page in pages)
             {
                 page.Visible = false;
