@@ -118,20 +118,20 @@ namespace Kombihahnblock.Tests
         /// </summary>
         public string OptionValue(string list, string text)
         {
-            Match select = Regex.Match(Html, "<select[^>]*name=\"" + list + "\"[^>]*>.*?</select>", RegexOptions.Singleline);
+            Match select = SelectTag(list);
             return Regex.Matches(select.Value, "<option[^>]*>([^<]*)</option>").Cast<Match>()
                 .Where(option => WebUtility.HtmlDecode(option.Groups[1].Value) == text).Select(option => Attribute(option.Value, "value")).Single();
         }
 
         public string[] Options(string list)
         {
-            Match select = Regex.Match(Html, "<select[^>]*name=\"" + list + "\"[^>]*>.*?</select>", RegexOptions.Singleline);
+            Match select = SelectTag(list);
             return Regex.Matches(select.Value, "<option[^>]*>([^<]*)</option>").Cast<Match>().Select(option => WebUtility.HtmlDecode(option.Groups[1].Value)).ToArray();
         }
 
         public string Selected(string list)
         {
-            Match select = Regex.Match(Html, "<select[^>]*name=\"" + list + "\"[^>]*>.*?</select>", RegexOptions.Singleline);
+            Match select = SelectTag(list);
             return WebUtility.HtmlDecode(Regex.Match(select.Value, "<option[^>]*selected[^>]*>([^<]*)</option>").Groups[1].Value);
         }
 
@@ -144,6 +144,11 @@ namespace Kombihahnblock.Tests
             if (input.Success)
                 return Attribute(input.Value, "value") ?? "";
             return WebUtility.HtmlDecode(Regex.Match(Html, "<span id=\"" + id + "\"[^>]*>([^<]*)</span>").Groups[1].Value);
+        }
+
+        private Match SelectTag(string list)
+        {
+            return Regex.Match(Html, "<select[^>]*name=\"" + list + "\"[^>]*>.*?</select>", RegexOptions.Singleline);
         }
 
         private string Read(HttpResponseMessage response)

@@ -29,11 +29,12 @@ namespace Alroro.GUI.WindowsForms.UserControls
             if (Program.Config.IsQualavia)
             {
                 this.LabelContainer.BackColor = System.Drawing.Color.FromArgb(246, 237, 215);
-                foreach (Panel header in new Panel[] { PanelDefineRadiator, PanelDecreaseInPowerAndPressure, PanelSettingsTempCoVT })
-                {
-                    header.BackColor = System.Drawing.Color.FromArgb(236, 219, 175);
-                    header.Controls[0].ForeColor = System.Drawing.Color.Black;
-                }
+                this.PanelDefineRadiator.BackColor = System.Drawing.Color.FromArgb(236, 219, 175);
+                this.LabelDefineRadiator.ForeColor = System.Drawing.Color.Black;
+                this.PanelDecreaseInPowerAndPressure.BackColor = System.Drawing.Color.FromArgb(236, 219, 175);
+                this.LabelDecreaseInPowerAndPressure.ForeColor = System.Drawing.Color.Black;
+                this.PanelSettingsTempCoVT.BackColor = System.Drawing.Color.FromArgb(236, 219, 175);
+                this.LabelSettingsTempCoVT.ForeColor = System.Drawing.Color.Black;
             }
         }
 
