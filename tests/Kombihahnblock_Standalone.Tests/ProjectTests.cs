@@ -49,11 +49,16 @@ namespace Kombihahnblock_Standalone.Tests
             Program.Data.ClientAddress.City = "Musterstadt";
             Program.Data.ObjectAddress.City = "Beispielort";
             Program.Data.ObjectAddressIsClientAddress = false;
+            Program.Data.Date = new System.DateTime(2024, 3, 15);
             using (Project page = new Project())
             {
                 page.DataToForm();
                 Assert.Equal("Musterstadt", Standalone.Find<TextBox>(page, "ClientCity").Text);
                 Assert.Equal("Beispielort", Standalone.Find<TextBox>(page, "ObjectCity").Text);
+                // the project's own object address is shown editable, and its date in the picker
+                Assert.False(Standalone.Find<CheckBox>(page, "ObjectAddressIsClientAddress").Checked);
+                Assert.True(Standalone.Find<TextBox>(page, "ObjectCity").Enabled);
+                Assert.Equal(new System.DateTime(2024, 3, 15), Standalone.Find<DateTimePicker>(page, "ProjectDate").Value.Date);
             }
         }
 

@@ -38,8 +38,8 @@ namespace Kombihahnblock_Standalone
 
         /// <summary>
         /// Hides the other pages first and fills the page from Program.Data before it is shown. The
-        /// print page joins the panel only when it is first shown, since every change of its
-        /// visibility opens the print preview.
+        /// print page joins the panel only when it is first shown, since showing it opens the print
+        /// preview.
         /// </summary>
         private void ShowPage(UserControl page)
         {

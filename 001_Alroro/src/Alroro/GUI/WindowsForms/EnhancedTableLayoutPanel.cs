@@ -57,7 +57,8 @@ namespace Alroro.GUI.WindowsForms.Controls
 
       // Fills the whole cell after the base paint, so the column colour covers the cell
       // background.
-      e.Graphics.FillRectangle(new SolidBrush(GetBackColorForColumn(e.Column)), e.CellBounds);
+      using (SolidBrush brush = new SolidBrush(GetBackColorForColumn(e.Column)))
+        e.Graphics.FillRectangle(brush, e.CellBounds);
     }
   }
 }

@@ -17,6 +17,11 @@ namespace Alroro.GUI.WindowsForms.UserControls
             {
                 components.Dispose();
             }
+            // Dispose suppresses the finalizer, so the temporary folder is deleted here.
+            if (disposing)
+            {
+                System.IO.Directory.Delete(TempDir, true);
+            }
             base.Dispose(disposing);
         }
 

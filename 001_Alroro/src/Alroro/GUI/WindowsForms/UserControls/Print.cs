@@ -91,7 +91,7 @@ namespace Alroro.GUI.WindowsForms.UserControls
             WebBrowserPrint.Document.GetElementById("CssLink").SetAttribute("href", TempDir + Path.DirectorySeparatorChar + "style.css");
             WebBrowserPrint.Document.GetElementById("CssLinkIE").SetAttribute("href", TempDir + Path.DirectorySeparatorChar + "style_ie.css");
             // radiator.jpg is not written until SetValues runs, so at this point the src refers to
-            // a file that may not yet exist.
+            // a file that may not yet exist; SetValues sets the src again once it has written it.
             WebBrowserPrint.Document.GetElementById("RadiatorPictureBox").SetAttribute("src", TempDir + Path.DirectorySeparatorChar + "radiator.jpg");
             // Unless IsWelvoLor is set, the vun_contact block is emptied so it does not appear in
             // the printout.
@@ -163,6 +163,7 @@ namespace Alroro.GUI.WindowsForms.UserControls
         public void SetValues()
         {
             ((System.Drawing.Image) Kombihahnblock_Standalone.Properties.Resources.ResourceManager.GetObject("P_" + Program.Data.Settings.RadiatorName.ImageName)).Save(TempDir + Path.DirectorySeparatorChar + "radiator.jpg", ImageFormat.Jpeg);
+            WebBrowserPrint.Document.GetElementById("RadiatorPictureBox").SetAttribute("src", TempDir + Path.DirectorySeparatorChar + "radiator.jpg");
 
             // ToShortDateString formats with the current thread culture, so the printed date
             // follows the user's regional settings.
@@ -271,7 +272,7 @@ namespace Alroro.GUI.WindowsForms.UserControls
 
         /// <summary>
         /// VisibleChanged fires both when the control becomes visible and when it is hidden. The
-        /// preview dialog opens on every change.
+        /// preview dialog opens only when it becomes visible.
         /// </summary>
         private void WebBrowserPrint_VisibleChanged(object sender, EventArgs e)
         {
@@ -280,7 +281,8 @@ namespace Alroro.GUI.WindowsForms.UserControls
             if (loaded)
                 FillHtml();
 
-            WebBrowserPrint.ShowPrintPreviewDialog();
+            if (WebBrowserPrint.Visible)
+                WebBrowserPrint.ShowPrintPreviewDialog();
         }
     }
 }

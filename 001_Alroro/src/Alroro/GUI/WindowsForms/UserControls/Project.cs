@@ -63,6 +63,7 @@ namespace Alroro.GUI.WindowsForms.UserControls
         public void DataToForm()
         {
             ProjectDescription.Text = Program.Data.Description;
+            ProjectDate.Value = Program.Data.Date;
             CompanyName.Text = Program.Data.CompanyAddress.Company;
             CompanyFirstname.Text = Program.Data.CompanyAddress.FirstName;
             CompanyLastname.Text = Program.Data.CompanyAddress.LastName;
@@ -83,6 +84,8 @@ namespace Alroro.GUI.WindowsForms.UserControls
             ClientPhone.Text = Program.Data.ClientAddress.Phone;
             ClientEMail.Text = Program.Data.ClientAddress.EMail;
 
+            // Through CheckedChanged this also locks or unlocks the object boxes as the flag says.
+            ObjectAddressIsClientAddress.Checked = Program.Data.ObjectAddressIsClientAddress;
             // While the flag is set, loading the object boxes from the client address also
             // overwrites Program.Data.ObjectAddress through their TextChanged handlers.
             if (Program.Data.ObjectAddressIsClientAddress)
