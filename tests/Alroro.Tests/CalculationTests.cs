@@ -104,6 +104,14 @@ namespace Alroro.Tests
             new TempCoVT(data).Calculate();
             Assert.Equal(tilesAt10, data.Settings.HeatCapacityPanelHeating);
             Assert.True(data.Settings.PressureLossCircuitOfUnderfloorHeating < smallPipe);
+
+            // a covering that lowers nothing leaves return equal to flow: the plain difference to the room
+            data.Settings.FloorCovering = new CatalogElement(Guid.NewGuid(), Catalog.Manufacturer.None);
+            data.Settings.ReturnTemperature = 40;
+            new TempCoVT(data).Calculate();
+            Assert.Equal(40, data.Settings.ReturnTemperatureUnderfloorHeating);
+            Assert.Equal(Math.Round((40 - 24) * 12 * 0.9f), data.Settings.HeatCapacityPanelHeating);
+            Assert.Equal(data.Settings.HeatingPowerRadiator + data.Settings.HeatCapacityPanelHeating, data.Settings.TotalThermalOutput);
         }
 
         [Fact]

@@ -40,6 +40,17 @@ namespace Alroro.Tests
             Assert.False(config.IsQualavia || config.IsWelvoLor);
         }
 
+        [Fact]
+        public void RequestsServedAtTheSameTimeEachReadTheirOwnClient()
+        {
+            Config config = Config.GetInstance(new System.Web.HttpRequest("", "http://localhost/", "Client=1"));
+            System.Threading.Thread other = new System.Threading.Thread(() => Config.GetInstance(new System.Web.HttpRequest("", "http://localhost/", "Client=2")));
+            other.Start();
+            other.Join();
+
+            Assert.Equal(1, config.GetClient());
+        }
+
         private static void ReadClient()
         {
             AppDomain.CurrentDomain.SetData("Client", Config.GetInstance().GetClient());

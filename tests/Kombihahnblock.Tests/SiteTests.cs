@@ -118,6 +118,20 @@ namespace Kombihahnblock.Tests
         }
 
         [Fact]
+        public void BackOnTheProjectFormItsOwnObjectAddressStaysEditableAndIsKept()
+        {
+            Browser browser = EnterProject();
+
+            browser.Get("Default.aspx");
+            Assert.Equal("Nebenweg", browser.Value("ObjectStreet"));
+            Assert.DoesNotContain("disabled", browser.Html);
+            browser.Post("", "ButtonToCalculation.x", "5", "ButtonToCalculation.y", "5");
+
+            browser.Get("Print.aspx");
+            Assert.Equal("Nebenweg", browser.Value("ObjectStreet"));
+        }
+
+        [Fact]
         public void LanguageAndClientComeFromTheQueryString()
         {
             Browser browser = new Browser(site);

@@ -7,7 +7,12 @@ namespace Alroro
     public class Config
     {
         public static Config Instance { get; protected set; }
-        public HttpRequest Request { get; set; }
+        /// <summary>
+        /// Kept per thread, so requests served at the same time each read their own client.
+        /// </summary>
+        public HttpRequest Request { get { return request; } set { request = value; } }
+        [ThreadStatic]
+        private static HttpRequest request;
         /// <summary>
         /// Design limits: temperatures are in °C, pressure loss is presumably in mbar, and
         /// heating-load cover is in percent.
@@ -98,8 +103,8 @@ namespace Alroro
         }
 
         /// <summary>
-        /// Stores the request on the shared instance, so the last caller decides which request
-        /// GetClient reads from.
+        /// Stores the request for the calling thread, so GetClient reads the request this thread
+        /// serves.
         /// </summary>
         public static Config GetInstance(HttpRequest request)
         {

@@ -15,6 +15,7 @@ namespace Kombihahnblock
         /// </summary>
         protected override void OnLoadComplete(System.EventArgs e)
         {
+            base.OnLoadComplete(e);
             // On postbacks the controls carry the user's edits from the request; refilling them
             // here would discard those edits.
             if (!IsPostBack)
@@ -72,6 +73,8 @@ namespace Kombihahnblock
             ClientCity.Value = (Session["Data"] as Container).ClientAddress.City;
             ClientPhone.Value = (Session["Data"] as Container).ClientAddress.Phone;
             ClientEMail.Value = (Session["Data"] as Container).ClientAddress.EMail;
+            AddressIsObjectAddress.Checked = (Session["Data"] as Container).ObjectAddressIsClientAddress;
+            OnCheckedChanged_AddressIsObjectAddress(AddressIsObjectAddress, System.EventArgs.Empty);
             // When the object address equals the client address, the object fields stay as in the
             // markup, since FormToSession copied the client values into ObjectAddress anyway.
             if (!(Session["Data"] as Container).ObjectAddressIsClientAddress)

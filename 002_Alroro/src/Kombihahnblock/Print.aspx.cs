@@ -20,6 +20,7 @@ namespace Kombihahnblock
         /// </summary>
         protected override void OnLoadComplete(EventArgs e)
         {
+            base.OnLoadComplete(e);
             SessionToForm();
         }
 

@@ -45,12 +45,15 @@ namespace Alroro.Calculate
 
 		#region Private methods
         /// <summary>
-        /// Log-mean temperature difference of the underfloor circuit. Flow equal to return gives
-        /// 0/0 (NaN), and return at or below room temperature gives NaN or infinity. The clamp to
-        /// room + 2 keeps the denominator positive.
+        /// Log-mean temperature difference of the underfloor circuit. Flow equal to return, as with
+        /// a floor covering that lowers nothing, gives its limit, flow less room. Return at or
+        /// below room temperature gives NaN or infinity. The clamp to room + 2 keeps the
+        /// denominator positive.
         /// </summary>
         private double HeatingMediaOverheating()
 		{
+            if (DataContainer.Settings.FlowTemperatureUnderfloorHeating == DataContainer.Settings.ReturnTemperatureUnderfloorHeating)
+                return DataContainer.Settings.FlowTemperatureUnderfloorHeating - DataContainer.Settings.RoomTemperature;
             return ((DataContainer.Settings.FlowTemperatureUnderfloorHeating - DataContainer.Settings.ReturnTemperatureUnderfloorHeating) /
                 Math.Log((DataContainer.Settings.FlowTemperatureUnderfloorHeating - DataContainer.Settings.RoomTemperature) /
                 (DataContainer.Settings.ReturnTemperatureUnderfloorHeating - DataContainer.Settings.RoomTemperature)));
