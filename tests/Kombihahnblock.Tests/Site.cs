@@ -12,7 +12,7 @@ using System.Threading;
 namespace Kombihahnblock.Tests
 {
     /// <summary>
-    /// Starts the site as its users do, with 002_Alroro/host/serve.sh on a free port of 127.0.0.1,
+    /// Starts the site as its users do, with host/serve.sh on a free port of 127.0.0.1,
     /// and stops it at the end.
     /// </summary>
     public class Site : IDisposable
@@ -23,7 +23,7 @@ namespace Kombihahnblock.Tests
         public Site()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "002_Alroro")))
+            while (!Directory.Exists(Path.Combine(root, "host")))
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
 
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
@@ -32,7 +32,7 @@ namespace Kombihahnblock.Tests
             listener.Stop();
             BaseUrl = "http://127.0.0.1:" + port + "/";
 
-            host = Process.Start(new ProcessStartInfo("bash", Path.Combine(root, "002_Alroro/host/serve.sh") + " " + port) { UseShellExecute = false });
+            host = Process.Start(new ProcessStartInfo("bash", Path.Combine(root, "host/serve.sh") + " " + port) { UseShellExecute = false });
             for (int i = 0; i < 120; i++)
             {
                 try
