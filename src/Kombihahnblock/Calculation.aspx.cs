@@ -107,9 +107,9 @@ namespace Kombihahnblock
             RadiatorDepth.Items.Clear(); RadiatorDepth.Enabled = false;
             if ((Session["Data"] as Alroro.Data.Container).Settings.RadiatorType != null)
             {
-                foreach (Alroro.Data.CatalogElement radType in Catalog.GetElements(Alroro.Data.Catalog.Category.Radiator, (Session["Data"] as Alroro.Data.Container).Settings.RadiatorType, Alroro.Data.Catalog.GetManufacturersByConfig()))
+                foreach (Alroro.Data.CatalogElement radiator in Catalog.GetElements(Alroro.Data.Catalog.Category.Radiator, (Session["Data"] as Alroro.Data.Container).Settings.RadiatorType, Alroro.Data.Catalog.GetManufacturersByConfig()))
                 {
-                    RadiatorName.Items.Add(new System.Web.UI.WebControls.ListItem(radType.Name, radType.Id.ToString()));
+                    RadiatorName.Items.Add(new System.Web.UI.WebControls.ListItem(radiator.Name, radiator.Id.ToString()));
                 }
             }
             if ((Session["Data"] as Alroro.Data.Container).Settings.RadiatorName != null)
@@ -307,9 +307,9 @@ namespace Kombihahnblock
 
         public void FlowTemperature_ServerValidate( object source, System.Web.UI.WebControls.ServerValidateEventArgs value )
         {
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.FlowTemperature, Alroro.Data.Validator.ValiadationCheck.MinTemperatureDifference, value.Value);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.FlowTemperature, Alroro.Data.Validator.ValidationCheck.MinTemperatureDifference, value.Value);
             if (value.IsValid == false) {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.FlowTemperature, Alroro.Data.Validator.ValiadationCheck.MinTemperatureDifference, value.Value)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.FlowTemperature, Alroro.Data.Validator.ValidationCheck.MinTemperatureDifference, value.Value)) + "</p>";
             }
         }
 
@@ -318,60 +318,60 @@ namespace Kombihahnblock
             // Both checks run, and neither stops the other. When both fail, the message from the
             // second one overwrites the first.
             value.IsValid = true;
-            if (Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.ReturnTemperature, Alroro.Data.Validator.ValiadationCheck.MinTemperatureDifference, value.Value) == false)
+            if (Validator.IsValid(Alroro.Data.Validator.ValidatableControl.ReturnTemperature, Alroro.Data.Validator.ValidationCheck.MinTemperatureDifference, value.Value) == false)
             {
                 value.IsValid = false;
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.ReturnTemperature, Alroro.Data.Validator.ValiadationCheck.MinTemperatureDifference, value.Value)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.ReturnTemperature, Alroro.Data.Validator.ValidationCheck.MinTemperatureDifference, value.Value)) + "</p>";
             }
-            if (Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.ReturnTemperature, Alroro.Data.Validator.ValiadationCheck.MaxFlowTempUnderfloorHeating, value.Value) == false)
+            if (Validator.IsValid(Alroro.Data.Validator.ValidatableControl.ReturnTemperature, Alroro.Data.Validator.ValidationCheck.MaxFlowTempUnderfloorHeating, value.Value) == false)
             {
                 value.IsValid = false;
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.ReturnTemperature, Alroro.Data.Validator.ValiadationCheck.MaxFlowTempUnderfloorHeating, value.Value)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.ReturnTemperature, Alroro.Data.Validator.ValidationCheck.MaxFlowTempUnderfloorHeating, value.Value)) + "</p>";
             }
         }
 
         public void AverageSurfaceTemperature_ServerValidate(object source, System.Web.UI.WebControls.ServerValidateEventArgs value)
         {
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.AverageSurfaceTemperature, Alroro.Data.Validator.ValiadationCheck.MaxSurfaceRoomTemperatureDiff, value.Value);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.AverageSurfaceTemperature, Alroro.Data.Validator.ValidationCheck.MaxSurfaceRoomTemperatureDiff, value.Value);
             if (value.IsValid == false)
             {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.AverageSurfaceTemperature, Alroro.Data.Validator.ValiadationCheck.MaxSurfaceRoomTemperatureDiff, value.Value)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.AverageSurfaceTemperature, Alroro.Data.Validator.ValidationCheck.MaxSurfaceRoomTemperatureDiff, value.Value)) + "</p>";
             }
         }
 
         public void PressureLossCircuitOfUnderfloorHeating_ServerValidate(object source, System.Web.UI.WebControls.ServerValidateEventArgs value)
         {
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.PressureLossCircuitOfUnderfloorHeating, Alroro.Data.Validator.ValiadationCheck.MaxPressureLoss, value.Value);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.PressureLossCircuitOfUnderfloorHeating, Alroro.Data.Validator.ValidationCheck.MaxPressureLoss, value.Value);
             if (value.IsValid == false)
             {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.PressureLossCircuitOfUnderfloorHeating, Alroro.Data.Validator.ValiadationCheck.MaxPressureLoss, value.Value)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.PressureLossCircuitOfUnderfloorHeating, Alroro.Data.Validator.ValidationCheck.MaxPressureLoss, value.Value)) + "</p>";
             }
         }
 
         public void TotalPressureLoss_ServerValidate(object source, System.Web.UI.WebControls.ServerValidateEventArgs value)
         {
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.TotalPressureLoss, Alroro.Data.Validator.ValiadationCheck.MaxPressureLoss, value.Value);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.TotalPressureLoss, Alroro.Data.Validator.ValidationCheck.MaxPressureLoss, value.Value);
             if (value.IsValid == false)
             {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.TotalPressureLoss, Alroro.Data.Validator.ValiadationCheck.MaxPressureLoss, value.Value)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.TotalPressureLoss, Alroro.Data.Validator.ValidationCheck.MaxPressureLoss, value.Value)) + "</p>";
             }
         }
 
         public void RadiatorHeatingLoad_ServerValidate(object source, System.Web.UI.WebControls.ServerValidateEventArgs value)
         {
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.RadiatorHeatingLoad, Alroro.Data.Validator.ValiadationCheck.MinHeatingLoadCover, value.Value);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.RadiatorHeatingLoad, Alroro.Data.Validator.ValidationCheck.MinHeatingLoadCover, value.Value);
             if (value.IsValid == false)
             {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.RadiatorHeatingLoad, Alroro.Data.Validator.ValiadationCheck.MinHeatingLoadCover, value.Value)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.RadiatorHeatingLoad, Alroro.Data.Validator.ValidationCheck.MinHeatingLoadCover, value.Value)) + "</p>";
             }
         }
 
         public void NecessaryPressureLoss_ServerValidate(object source, System.Web.UI.WebControls.ServerValidateEventArgs value)
         {
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.NecessaryPressureLoss, Alroro.Data.Validator.ValiadationCheck.MaxRelativePressureLoss, value.Value);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.NecessaryPressureLoss, Alroro.Data.Validator.ValidationCheck.MaxRelativePressureLoss, value.Value);
             if (value.IsValid == false)
             {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.NecessaryPressureLoss, Alroro.Data.Validator.ValiadationCheck.MaxRelativePressureLoss, value.Value)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.NecessaryPressureLoss, Alroro.Data.Validator.ValidationCheck.MaxRelativePressureLoss, value.Value)) + "</p>";
             }
         }
 
@@ -379,36 +379,36 @@ namespace Kombihahnblock
         {
             // This check passes null instead of the field value, so the result depends only on the
             // Settings the validator already holds. The handlers below follow the same pattern.
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.HeatCapacityPanelHeating, Alroro.Data.Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating, null);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.HeatCapacityPanelHeating, Alroro.Data.Validator.ValidationCheck.MaxReturnTempUnderfloorHeating, null);
             if (value.IsValid == false)
             {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.HeatCapacityPanelHeating, Alroro.Data.Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating, null)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.HeatCapacityPanelHeating, Alroro.Data.Validator.ValidationCheck.MaxReturnTempUnderfloorHeating, null)) + "</p>";
             }
         }
 
         public void TotalThermalOutput_ServerValidate(object source, System.Web.UI.WebControls.ServerValidateEventArgs value)
         {
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.TotalThermalOutput, Alroro.Data.Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating, null);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.TotalThermalOutput, Alroro.Data.Validator.ValidationCheck.MaxReturnTempUnderfloorHeating, null);
             if (value.IsValid == false)
             {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.TotalThermalOutput, Alroro.Data.Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating, null)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.TotalThermalOutput, Alroro.Data.Validator.ValidationCheck.MaxReturnTempUnderfloorHeating, null)) + "</p>";
             }
         }
 
         public void PanelHeatingHeatingLoad_ServerValidate(object source, System.Web.UI.WebControls.ServerValidateEventArgs value)
         {
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.PanelHeatingHeatingLoad, Alroro.Data.Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating, null);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.PanelHeatingHeatingLoad, Alroro.Data.Validator.ValidationCheck.MaxReturnTempUnderfloorHeating, null);
             if (value.IsValid == false)
             {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.PanelHeatingHeatingLoad, Alroro.Data.Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating, null)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.PanelHeatingHeatingLoad, Alroro.Data.Validator.ValidationCheck.MaxReturnTempUnderfloorHeating, null)) + "</p>";
             }
         }
         public void TotalMassFlow_ServerValidate(object source, System.Web.UI.WebControls.ServerValidateEventArgs value)
         {
-            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValiadatableControl.TotalMassFlow, Alroro.Data.Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating, null);
+            value.IsValid = Validator.IsValid(Alroro.Data.Validator.ValidatableControl.TotalMassFlow, Alroro.Data.Validator.ValidationCheck.MaxReturnTempUnderfloorHeating, null);
             if (value.IsValid == false)
             {
-                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValiadatableControl.TotalMassFlow, Alroro.Data.Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating, null)) + "</p>";
+                (source as System.Web.UI.WebControls.CustomValidator).Text = "<p>" + Alroro.i18n.Tools.PrepareForWeb(Server, Validator.GetError(Alroro.Data.Validator.ValidatableControl.TotalMassFlow, Alroro.Data.Validator.ValidationCheck.MaxReturnTempUnderfloorHeating, null)) + "</p>";
             }
         }
     }

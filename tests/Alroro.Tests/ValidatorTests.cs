@@ -1,8 +1,8 @@
 using Alroro.Data;
 using Alroro.i18n;
 using Xunit;
-using Control = Alroro.Data.Validator.ValiadatableControl;
-using Check = Alroro.Data.Validator.ValiadationCheck;
+using Control = Alroro.Data.Validator.ValidatableControl;
+using Check = Alroro.Data.Validator.ValidationCheck;
 
 namespace Alroro.Tests
 {

@@ -355,9 +355,9 @@ namespace Alroro.Data
                 }
                 public static DepthWithType CreateFromString(string depthWithType)
                 {
-                    DepthWithType depTht = new DepthWithType(0, "");
-                    depTht.FromString(depthWithType);
-                    return depTht;
+                    DepthWithType depth = new DepthWithType(0, "");
+                    depth.FromString(depthWithType);
+                    return depth;
                 }
                 public override string ToString()
                 {

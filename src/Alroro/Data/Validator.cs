@@ -9,7 +9,7 @@ namespace Alroro.Data
         public Settings Settings { get; set; }
         public Language Language { get; set; }
 
-        public enum ValiadatableControl
+        public enum ValidatableControl
         {
             FlowTemperature,
             ReturnTemperature,
@@ -25,7 +25,7 @@ namespace Alroro.Data
             PanelHeatingHeatingLoad
         }
 
-        public enum ValiadationCheck
+        public enum ValidationCheck
         {
             MinTemperatureDifference,
             MaxFlowTempUnderfloorHeating,
@@ -41,64 +41,64 @@ namespace Alroro.Data
         /// pairing counts as valid. The value is parsed from its ToString text, so a non-numeric
         /// value throws.
         /// </summary>
-        public bool IsValid(ValiadatableControl control, ValiadationCheck check, object value)
+        public bool IsValid(ValidatableControl control, ValidationCheck check, object value)
         {
-            if (control == Validator.ValiadatableControl.FlowTemperature)
+            if (control == Validator.ValidatableControl.FlowTemperature)
             {
-                if (check == Validator.ValiadationCheck.MinTemperatureDifference)
+                if (check == Validator.ValidationCheck.MinTemperatureDifference)
                 {
                     // The flow temperature is checked against the return temperature already
                     // stored in Settings; the order of the two does not matter because of Abs.
                     return Math.Abs(Settings.ReturnTemperature - double.Parse(value.ToString())) >= Config.GetInstance().MinTemperatureDifference;
                 }
             }
-            else if (control == Validator.ValiadatableControl.ReturnTemperature)
+            else if (control == Validator.ValidatableControl.ReturnTemperature)
             {
-                if (check == Validator.ValiadationCheck.MinTemperatureDifference)
+                if (check == Validator.ValidationCheck.MinTemperatureDifference)
                 {
                     return Math.Abs(Settings.FlowTemperature - double.Parse(value.ToString())) >= Config.GetInstance().MinTemperatureDifference;
                 }
-                else if (check == Validator.ValiadationCheck.MaxFlowTempUnderfloorHeating)
+                else if (check == Validator.ValidationCheck.MaxFlowTempUnderfloorHeating)
                 {
                     // Although the check is named after the flow temperature, here it limits the
                     // return temperature passed in.
                     return double.Parse(value.ToString()) <= Config.GetInstance().MaxFlowTempUnderfloorHeating;
                 }
             }
-            else if (control == Validator.ValiadatableControl.AverageSurfaceTemperature)
+            else if (control == Validator.ValidatableControl.AverageSurfaceTemperature)
             {
-                if (check == Validator.ValiadationCheck.MaxSurfaceRoomTemperatureDiff)
+                if (check == Validator.ValidationCheck.MaxSurfaceRoomTemperatureDiff)
                 {
                     // Not symmetric: a surface temperature below room temperature always passes.
                     return (double.Parse(value.ToString()) - Settings.RoomTemperature) <= Config.GetInstance().MaxSurfaceRoomTemperatureDiff;
                 }
             }
-            else if (control == Validator.ValiadatableControl.PressureLossCircuitOfUnderfloorHeating || control == Validator.ValiadatableControl.TotalPressureLoss)
+            else if (control == Validator.ValidatableControl.PressureLossCircuitOfUnderfloorHeating || control == Validator.ValidatableControl.TotalPressureLoss)
             {
-                if (check == Validator.ValiadationCheck.MaxPressureLoss)
+                if (check == Validator.ValidationCheck.MaxPressureLoss)
                 {
                     return double.Parse(value.ToString()) <= Config.GetInstance().MaxPressureLoss;
                 }
             }
-            else if (control == Validator.ValiadatableControl.RadiatorHeatingLoad)
+            else if (control == Validator.ValidatableControl.RadiatorHeatingLoad)
             {
-                if (check == Validator.ValiadationCheck.MinHeatingLoadCover)
+                if (check == Validator.ValidationCheck.MinHeatingLoadCover)
                 {
                     return double.Parse(value.ToString()) >= Config.GetInstance().MinHeatingLoadCover;
                 }
             }
-            else if (control == Validator.ValiadatableControl.NecessaryPressureLoss)
+            else if (control == Validator.ValidatableControl.NecessaryPressureLoss)
             {
-                if (check == Validator.ValiadationCheck.MaxRelativePressureLoss)
+                if (check == Validator.ValidationCheck.MaxRelativePressureLoss)
                 {
                     // Valid when the necessary loss is at least the total pressure loss in
                     // Settings, so this is a lower bound despite the check's name.
                     return double.Parse(value.ToString()) >= Settings.TotalPressureLoss;
                 }
             } 
-            else if (control == Validator.ValiadatableControl.ReturnTemperatureUnderfloorHeating || control == Validator.ValiadatableControl.HeatCapacityPanelHeating || control == Validator.ValiadatableControl.TotalThermalOutput || control == Validator.ValiadatableControl.TotalMassFlow || control == Validator.ValiadatableControl.PanelHeatingHeatingLoad)
+            else if (control == Validator.ValidatableControl.ReturnTemperatureUnderfloorHeating || control == Validator.ValidatableControl.HeatCapacityPanelHeating || control == Validator.ValidatableControl.TotalThermalOutput || control == Validator.ValidatableControl.TotalMassFlow || control == Validator.ValidatableControl.PanelHeatingHeatingLoad)
             {
-                if (check == Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating)
+                if (check == Validator.ValidationCheck.MaxReturnTempUnderfloorHeating)
                 {
                     // Ignores the value and checks the stored underfloor return temperature, so
                     // every listed control reports the same result.
@@ -112,62 +112,62 @@ namespace Alroro.Data
         /// Mirrors IsValid; each pairing there needs a message here, or an empty string is
         /// returned.
         /// </summary>
-        public string GetError(ValiadatableControl control, ValiadationCheck check, object value)
+        public string GetError(ValidatableControl control, ValidationCheck check, object value)
         {
-            if (control == ValiadatableControl.FlowTemperature || control == ValiadatableControl.ReturnTemperature)
+            if (control == ValidatableControl.FlowTemperature || control == ValidatableControl.ReturnTemperature)
             {
-                if (check == ValiadationCheck.MinTemperatureDifference)
+                if (check == ValidationCheck.MinTemperatureDifference)
                 {
                     return string.Format(Language.Catalog.ValidateTempDiff, Config.GetInstance().MinTemperatureDifference.ToString());
                 }
             }
             // This is a separate if, not an else-if, so ReturnTemperature falls through to here
             // after the temperature-difference branch has not matched.
-            if (control == ValiadatableControl.ReturnTemperature)
+            if (control == ValidatableControl.ReturnTemperature)
             {
-                if (check == ValiadationCheck.MaxFlowTempUnderfloorHeating)
+                if (check == ValidationCheck.MaxFlowTempUnderfloorHeating)
                 {
                     return string.Format(Language.Catalog.ValidateFlowTemperatureUnderfloorHeating, Config.GetInstance().MaxFlowTempUnderfloorHeating.ToString());
                 }
             }
-            else if (control == ValiadatableControl.AverageSurfaceTemperature)
+            else if (control == ValidatableControl.AverageSurfaceTemperature)
             {
-                if (check == ValiadationCheck.MaxSurfaceRoomTemperatureDiff)
+                if (check == ValidationCheck.MaxSurfaceRoomTemperatureDiff)
                 {
                     return Language.Catalog.ValidateMaxSurfaceTemperature;
                 }
             }
-            else if (control == ValiadatableControl.PressureLossCircuitOfUnderfloorHeating || control == ValiadatableControl.TotalPressureLoss)
+            else if (control == ValidatableControl.PressureLossCircuitOfUnderfloorHeating || control == ValidatableControl.TotalPressureLoss)
             {
-                if (check == ValiadationCheck.MaxPressureLoss)
+                if (check == ValidationCheck.MaxPressureLoss)
                 {
                     return Language.Catalog.ValidatePressureLossToHigh;
                 }
             }
-            else if (control == ValiadatableControl.RadiatorHeatingLoad)
+            else if (control == ValidatableControl.RadiatorHeatingLoad)
             {
-                if (check == ValiadationCheck.MinHeatingLoadCover)
+                if (check == ValidationCheck.MinHeatingLoadCover)
                 {
                     return string.Format(Language.Catalog.ValidateHeatingLoad, Config.GetInstance().MinHeatingLoadCover.ToString());
                 }
             }
-            else if (control == ValiadatableControl.NecessaryPressureLoss)
+            else if (control == ValidatableControl.NecessaryPressureLoss)
             {
-                if (check == ValiadationCheck.MaxRelativePressureLoss)
+                if (check == ValidationCheck.MaxRelativePressureLoss)
                 {
                     return Language.Catalog.ValidatePressureLossToHigh2;
                 }
             }
-            else if (control == ValiadatableControl.ReturnTemperatureUnderfloorHeating)
+            else if (control == ValidatableControl.ReturnTemperatureUnderfloorHeating)
             {
-                if (check == ValiadationCheck.MaxReturnTempUnderfloorHeating)
+                if (check == ValidationCheck.MaxReturnTempUnderfloorHeating)
                 {
                     return Language.Catalog.ValidateMaxReturnTempUnderfloorHeating;
                 }
             }
-            else if (control == ValiadatableControl.HeatCapacityPanelHeating || control == ValiadatableControl.TotalThermalOutput || control == ValiadatableControl.TotalMassFlow || control == ValiadatableControl.PanelHeatingHeatingLoad)
+            else if (control == ValidatableControl.HeatCapacityPanelHeating || control == ValidatableControl.TotalThermalOutput || control == ValidatableControl.TotalMassFlow || control == ValidatableControl.PanelHeatingHeatingLoad)
             {
-                if (check == ValiadationCheck.MaxReturnTempUnderfloorHeating)
+                if (check == ValidationCheck.MaxReturnTempUnderfloorHeating)
                 {
                     return Language.Catalog.ValidateMaxReturnTempUnderfloorHeating2;
                 }

@@ -205,23 +205,23 @@ namespace Alroro.GUI.WindowsForms.UserControls
             validator.Settings = Program.Data.Settings;
             validator.Language = Program.Language;
 
-            ShowError(validator, FlowTemperature, Validator.ValiadatableControl.FlowTemperature, Validator.ValiadationCheck.MinTemperatureDifference);
-            ShowError(validator, ReturnTemperature, Validator.ValiadatableControl.ReturnTemperature, Validator.ValiadationCheck.MinTemperatureDifference, Validator.ValiadationCheck.MaxFlowTempUnderfloorHeating);
-            ShowError(validator, AverageSurfaceTemperature, Validator.ValiadatableControl.AverageSurfaceTemperature, Validator.ValiadationCheck.MaxSurfaceRoomTemperatureDiff);
-            ShowError(validator, PressureLossCircuitOfUnderfloorHeating, Validator.ValiadatableControl.PressureLossCircuitOfUnderfloorHeating, Validator.ValiadationCheck.MaxPressureLoss);
-            ShowError(validator, TotalPressureLoss, Validator.ValiadatableControl.TotalPressureLoss, Validator.ValiadationCheck.MaxPressureLoss);
-            ShowError(validator, RadiatorHeatingLoad, Validator.ValiadatableControl.RadiatorHeatingLoad, Validator.ValiadationCheck.MinHeatingLoadCover);
-            ShowError(validator, NecessaryPressureLoss, Validator.ValiadatableControl.NecessaryPressureLoss, Validator.ValiadationCheck.MaxRelativePressureLoss);
-            ShowError(validator, HeatCapacityPanelHeating, Validator.ValiadatableControl.HeatCapacityPanelHeating, Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating);
-            ShowError(validator, TotalThermalOutput, Validator.ValiadatableControl.TotalThermalOutput, Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating);
-            ShowError(validator, PanelHeatingHeatingLoad, Validator.ValiadatableControl.PanelHeatingHeatingLoad, Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating);
-            ShowError(validator, TotalMassFlow, Validator.ValiadatableControl.TotalMassFlow, Validator.ValiadationCheck.MaxReturnTempUnderfloorHeating);
+            ShowError(validator, FlowTemperature, Validator.ValidatableControl.FlowTemperature, Validator.ValidationCheck.MinTemperatureDifference);
+            ShowError(validator, ReturnTemperature, Validator.ValidatableControl.ReturnTemperature, Validator.ValidationCheck.MinTemperatureDifference, Validator.ValidationCheck.MaxFlowTempUnderfloorHeating);
+            ShowError(validator, AverageSurfaceTemperature, Validator.ValidatableControl.AverageSurfaceTemperature, Validator.ValidationCheck.MaxSurfaceRoomTemperatureDiff);
+            ShowError(validator, PressureLossCircuitOfUnderfloorHeating, Validator.ValidatableControl.PressureLossCircuitOfUnderfloorHeating, Validator.ValidationCheck.MaxPressureLoss);
+            ShowError(validator, TotalPressureLoss, Validator.ValidatableControl.TotalPressureLoss, Validator.ValidationCheck.MaxPressureLoss);
+            ShowError(validator, RadiatorHeatingLoad, Validator.ValidatableControl.RadiatorHeatingLoad, Validator.ValidationCheck.MinHeatingLoadCover);
+            ShowError(validator, NecessaryPressureLoss, Validator.ValidatableControl.NecessaryPressureLoss, Validator.ValidationCheck.MaxRelativePressureLoss);
+            ShowError(validator, HeatCapacityPanelHeating, Validator.ValidatableControl.HeatCapacityPanelHeating, Validator.ValidationCheck.MaxReturnTempUnderfloorHeating);
+            ShowError(validator, TotalThermalOutput, Validator.ValidatableControl.TotalThermalOutput, Validator.ValidationCheck.MaxReturnTempUnderfloorHeating);
+            ShowError(validator, PanelHeatingHeatingLoad, Validator.ValidatableControl.PanelHeatingHeatingLoad, Validator.ValidationCheck.MaxReturnTempUnderfloorHeating);
+            ShowError(validator, TotalMassFlow, Validator.ValidatableControl.TotalMassFlow, Validator.ValidationCheck.MaxReturnTempUnderfloorHeating);
         }
 
-        private void ShowError(Validator validator, TextBox box, Validator.ValiadatableControl control, params Validator.ValiadationCheck[] checks)
+        private void ShowError(Validator validator, TextBox box, Validator.ValidatableControl control, params Validator.ValidationCheck[] checks)
         {
             string error = "";
-            foreach (Validator.ValiadationCheck check in checks)
+            foreach (Validator.ValidationCheck check in checks)
                 if (validator.IsValid(control, check, box.Text) == false)
                     error = validator.GetError(control, check, box.Text);
             ValidationErrors.SetError(box, error);

@@ -56,9 +56,9 @@ namespace Alroro.GUI.WindowsForms.UserControls
         private Label LabelCompanyPostcodeCity;
         private Label LabelCompanyPhone;
         private TableLayoutPanel TableObjectLabels;
-        private Label LabelObjectStreetStreetName;
+        private Label LabelObjectStreetStreetNumber;
         private Label LabelObjectAddressIsClientAddress;
-        private Label LabelObjectPostcodeStreet;
+        private Label LabelObjectPostcodeCity;
         private TableLayoutPanel TableClientLabels;
         private Label LabelClientEmail;
         private Label LabelClientFirstname;
@@ -82,9 +82,9 @@ namespace Alroro.GUI.WindowsForms.UserControls
         private Label PhoneDE;
         private Label CompanyNameAT;
         private Label StreetNameAT;
-        private Label CityEN;
-        private Label PhoneEN;
-        private Label FaxEN;
+        private Label CityAT;
+        private Label PhoneAT;
+        private Label FaxAT;
         private LinkLabel Webaddress;
         private LinkLabel Email;
 		/// <summary> 
@@ -153,9 +153,9 @@ namespace Alroro.GUI.WindowsForms.UserControls
             LabelCompanyPostcodeCity = new System.Windows.Forms.Label();
             LabelCompanyPhone = new System.Windows.Forms.Label();
             TableObjectLabels = new System.Windows.Forms.TableLayoutPanel();
-            LabelObjectStreetStreetName = new System.Windows.Forms.Label();
+            LabelObjectStreetStreetNumber = new System.Windows.Forms.Label();
             LabelObjectAddressIsClientAddress = new System.Windows.Forms.Label();
-            LabelObjectPostcodeStreet = new System.Windows.Forms.Label();
+            LabelObjectPostcodeCity = new System.Windows.Forms.Label();
             TableClientLabels = new System.Windows.Forms.TableLayoutPanel();
             LabelClientEmail = new System.Windows.Forms.Label();
             LabelClientFirstname = new System.Windows.Forms.Label();
@@ -181,9 +181,9 @@ namespace Alroro.GUI.WindowsForms.UserControls
             PhoneDE = new System.Windows.Forms.Label();
             CompanyNameAT = new System.Windows.Forms.Label();
             StreetNameAT = new System.Windows.Forms.Label();
-            CityEN = new System.Windows.Forms.Label();
-            PhoneEN = new System.Windows.Forms.Label();
-            FaxEN = new System.Windows.Forms.Label();
+            CityAT = new System.Windows.Forms.Label();
+            PhoneAT = new System.Windows.Forms.Label();
+            FaxAT = new System.Windows.Forms.Label();
             Webaddress = new System.Windows.Forms.LinkLabel();
             this.tableLayoutPanel7.SuspendLayout();
             this.tableLayoutPanel6.SuspendLayout();
@@ -779,9 +779,9 @@ namespace Alroro.GUI.WindowsForms.UserControls
             this.TableObjectLabels.BackColor = System.Drawing.Color.FromArgb(231, 231, 231);
             this.TableObjectLabels.ColumnCount = 1;
             this.TableObjectLabels.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.TableObjectLabels.Controls.Add(this.LabelObjectStreetStreetName, 0, 1);
+            this.TableObjectLabels.Controls.Add(this.LabelObjectStreetStreetNumber, 0, 1);
             this.TableObjectLabels.Controls.Add(this.LabelObjectAddressIsClientAddress, 0, 0);
-            this.TableObjectLabels.Controls.Add(this.LabelObjectPostcodeStreet, 0, 2);
+            this.TableObjectLabels.Controls.Add(this.LabelObjectPostcodeCity, 0, 2);
             this.TableObjectLabels.Location = new System.Drawing.Point(3, 531);
             this.TableObjectLabels.Name = "TableObjectLabels";
             this.TableObjectLabels.RowCount = 4;
@@ -792,16 +792,16 @@ namespace Alroro.GUI.WindowsForms.UserControls
             this.TableObjectLabels.Size = new System.Drawing.Size(263, 68);
             this.TableObjectLabels.TabIndex = 3;
             // 
-            // LabelObjectStreetStreetName
+            // LabelObjectStreetStreetNumber
             // 
-            this.LabelObjectStreetStreetName.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.LabelObjectStreetStreetName.AutoSize = true;
-            this.LabelObjectStreetStreetName.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.LabelObjectStreetStreetName.Location = new System.Drawing.Point(120, 25);
-            this.LabelObjectStreetStreetName.Name = "LabelObjectStreetStreetName";
-            this.LabelObjectStreetStreetName.Size = new System.Drawing.Size(140, 16);
-            this.LabelObjectStreetStreetName.TabIndex = 1;
-            this.LabelObjectStreetStreetName.Text = "Straße | Hausnummer:";
+            this.LabelObjectStreetStreetNumber.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.LabelObjectStreetStreetNumber.AutoSize = true;
+            this.LabelObjectStreetStreetNumber.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.LabelObjectStreetStreetNumber.Location = new System.Drawing.Point(120, 25);
+            this.LabelObjectStreetStreetNumber.Name = "LabelObjectStreetStreetNumber";
+            this.LabelObjectStreetStreetNumber.Size = new System.Drawing.Size(140, 16);
+            this.LabelObjectStreetStreetNumber.TabIndex = 1;
+            this.LabelObjectStreetStreetNumber.Text = "Straße | Hausnummer:";
             // 
             // LabelObjectAddressIsClientAddress
             // 
@@ -814,16 +814,16 @@ namespace Alroro.GUI.WindowsForms.UserControls
             this.LabelObjectAddressIsClientAddress.TabIndex = 0;
             this.LabelObjectAddressIsClientAddress.Text = "Adresse oben entspricht Objektadresse:";
             // 
-            // LabelObjectPostcodeStreet
+            // LabelObjectPostcodeCity
             // 
-            this.LabelObjectPostcodeStreet.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.LabelObjectPostcodeStreet.AutoSize = true;
-            this.LabelObjectPostcodeStreet.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.LabelObjectPostcodeStreet.Location = new System.Drawing.Point(196, 47);
-            this.LabelObjectPostcodeStreet.Name = "LabelObjectPostcodeStreet";
-            this.LabelObjectPostcodeStreet.Size = new System.Drawing.Size(64, 16);
-            this.LabelObjectPostcodeStreet.TabIndex = 2;
-            this.LabelObjectPostcodeStreet.Text = "PLZ | Ort:";
+            this.LabelObjectPostcodeCity.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.LabelObjectPostcodeCity.AutoSize = true;
+            this.LabelObjectPostcodeCity.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.LabelObjectPostcodeCity.Location = new System.Drawing.Point(196, 47);
+            this.LabelObjectPostcodeCity.Name = "LabelObjectPostcodeCity";
+            this.LabelObjectPostcodeCity.Size = new System.Drawing.Size(64, 16);
+            this.LabelObjectPostcodeCity.TabIndex = 2;
+            this.LabelObjectPostcodeCity.Text = "PLZ | Ort:";
             // 
             // TableClientLabels
             // 
@@ -1046,9 +1046,9 @@ namespace Alroro.GUI.WindowsForms.UserControls
             this.CompanyInfoVuN.Controls.Add(this.PhoneDE, 0, 3);
             this.CompanyInfoVuN.Controls.Add(this.CompanyNameAT, 1, 0);
             this.CompanyInfoVuN.Controls.Add(this.StreetNameAT, 1, 1);
-            this.CompanyInfoVuN.Controls.Add(this.CityEN, 1, 2);
-            this.CompanyInfoVuN.Controls.Add(this.PhoneEN, 1, 3);
-            this.CompanyInfoVuN.Controls.Add(this.FaxEN, 1, 4);
+            this.CompanyInfoVuN.Controls.Add(this.CityAT, 1, 2);
+            this.CompanyInfoVuN.Controls.Add(this.PhoneAT, 1, 3);
+            this.CompanyInfoVuN.Controls.Add(this.FaxAT, 1, 4);
             this.CompanyInfoVuN.Controls.Add(Webaddress, 0, 6);
             this.CompanyInfoVuN.Location = new System.Drawing.Point(0, 618);
             this.CompanyInfoVuN.Name = "CompanyInfoVuN";
@@ -1163,41 +1163,41 @@ namespace Alroro.GUI.WindowsForms.UserControls
             this.StreetNameAT.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.StreetNameAT.UseMnemonic = false;
             // 
-            // CityEN
+            // CityAT
             // 
-            this.CityEN.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.CityEN.AutoSize = true;
-            this.CityEN.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.CityEN.Location = new System.Drawing.Point(277, 33);
-            this.CityEN.Name = "CityEN";
-            this.CityEN.Size = new System.Drawing.Size(268, 14);
-            this.CityEN.TabIndex = 7;
-            this.CityEN.Text = "A-1234 Beispielort";
-            this.CityEN.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.CityAT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.CityAT.AutoSize = true;
+            this.CityAT.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.CityAT.Location = new System.Drawing.Point(277, 33);
+            this.CityAT.Name = "CityAT";
+            this.CityAT.Size = new System.Drawing.Size(268, 14);
+            this.CityAT.TabIndex = 7;
+            this.CityAT.Text = "A-1234 Beispielort";
+            this.CityAT.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // PhoneEN
+            // PhoneAT
             // 
-            this.PhoneEN.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.PhoneEN.AutoSize = true;
-            this.PhoneEN.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.PhoneEN.Location = new System.Drawing.Point(277, 49);
-            this.PhoneEN.Name = "PhoneEN";
-            this.PhoneEN.Size = new System.Drawing.Size(268, 14);
-            this.PhoneEN.TabIndex = 8;
-            this.PhoneEN.Text = "Tel.: +43 (1234) 567-0";
-            this.PhoneEN.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.PhoneAT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.PhoneAT.AutoSize = true;
+            this.PhoneAT.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.PhoneAT.Location = new System.Drawing.Point(277, 49);
+            this.PhoneAT.Name = "PhoneAT";
+            this.PhoneAT.Size = new System.Drawing.Size(268, 14);
+            this.PhoneAT.TabIndex = 8;
+            this.PhoneAT.Text = "Tel.: +43 (1234) 567-0";
+            this.PhoneAT.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // FaxEN
+            // FaxAT
             // 
-            this.FaxEN.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.FaxEN.AutoSize = true;
-            this.FaxEN.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.FaxEN.Location = new System.Drawing.Point(277, 65);
-            this.FaxEN.Name = "FaxEN";
-            this.FaxEN.Size = new System.Drawing.Size(268, 14);
-            this.FaxEN.TabIndex = 9;
-            this.FaxEN.Text = "Fax.: +43 (1234) 567-9";
-            this.FaxEN.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.FaxAT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.FaxAT.AutoSize = true;
+            this.FaxAT.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.FaxAT.Location = new System.Drawing.Point(277, 65);
+            this.FaxAT.Name = "FaxAT";
+            this.FaxAT.Size = new System.Drawing.Size(268, 14);
+            this.FaxAT.TabIndex = 9;
+            this.FaxAT.Text = "Fax.: +43 (1234) 567-9";
+            this.FaxAT.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             //
             // Webaddress
             // 
