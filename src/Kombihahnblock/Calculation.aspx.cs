@@ -194,7 +194,7 @@ namespace Kombihahnblock
             }
 
             // Set Values
-            AdjustmentValue.Text = (Session["Data"] as Alroro.Data.Container).Settings.AdjustmentValue.ToString();
+            AdjustmentValue.Text = (Session["Data"] as Alroro.Data.Container).Settings.AdjustmentValue;
             AverageSurfaceTemperature.Text= (Session["Data"] as Alroro.Data.Container).Settings.AverageSurfaceTemperature.ToString();
             FlowTemperature.Text = (Session["Data"] as Alroro.Data.Container).Settings.FlowTemperature.ToString();
             HeatCapacityPanelHeating.Text = (Session["Data"] as Alroro.Data.Container).Settings.HeatCapacityPanelHeating.ToString();

@@ -164,7 +164,7 @@ namespace Kombihahnblock
             FloorCovering.Text = (Session["Data"] as Container).Settings.FloorCovering.Name;
             // AdjustmentValue is already a string; it is either a rounded number or the literal
             // "Offen".
-            AdjustmentValue.Text = (Session["Data"] as Container).Settings.AdjustmentValue.ToString();
+            AdjustmentValue.Text = (Session["Data"] as Container).Settings.AdjustmentValue;
             AverageSurfaceTemperature.Text = (Session["Data"] as Container).Settings.AverageSurfaceTemperature.ToString();
             FlowTemperature.Text = (Session["Data"] as Container).Settings.FlowTemperature.ToString();
             HeatCapacityPanelHeating.Text = (Session["Data"] as Container).Settings.HeatCapacityPanelHeating.ToString();

@@ -195,16 +195,16 @@ namespace Alroro.GUI.WindowsForms.UserControls
             WebBrowserPrint.Document.GetElementById("ObjectCity").InnerText = Program.Data.ObjectAddress.City;
 
             // Einstellungen
-            WebBrowserPrint.Document.GetElementById("AdjustmentValue").InnerText = Program.Data.Settings.AdjustmentValue.ToString();
+            WebBrowserPrint.Document.GetElementById("AdjustmentValue").InnerText = Program.Data.Settings.AdjustmentValue;
             WebBrowserPrint.Document.GetElementById("AverageSurfaceTemperature").InnerText = Program.Data.Settings.AverageSurfaceTemperature.ToString();
-            WebBrowserPrint.Document.GetElementById("FloorCovering").InnerText = Program.Data.Settings.FloorCovering.Name.ToString();
+            WebBrowserPrint.Document.GetElementById("FloorCovering").InnerText = Program.Data.Settings.FloorCovering.Name;
             WebBrowserPrint.Document.GetElementById("FlowTemperature").InnerText = Program.Data.Settings.FlowTemperature.ToString();
             WebBrowserPrint.Document.GetElementById("HeatCapacityPanelHeating").InnerText = Program.Data.Settings.HeatCapacityPanelHeating.ToString();
             WebBrowserPrint.Document.GetElementById("HeatingCircuitLength").InnerText = Program.Data.Settings.HeatingCircuitLength.ToString();
             WebBrowserPrint.Document.GetElementById("HeatingLoadRoom").InnerText = Program.Data.Settings.HeatingLoadRoom.ToString();
             WebBrowserPrint.Document.GetElementById("HeatingPowerRadiator").InnerText = Program.Data.Settings.HeatingPowerRadiator.ToString();
-            WebBrowserPrint.Document.GetElementById("HeatPipe").InnerText = Program.Data.Settings.HeatPipe.Name.ToString();
-            WebBrowserPrint.Document.GetElementById("InstallationDistances").InnerText = Program.Data.Settings.InstallationDistances.Name.ToString();
+            WebBrowserPrint.Document.GetElementById("HeatPipe").InnerText = Program.Data.Settings.HeatPipe.Name;
+            WebBrowserPrint.Document.GetElementById("InstallationDistances").InnerText = Program.Data.Settings.InstallationDistances.Name;
             WebBrowserPrint.Document.GetElementById("LayingSurface").InnerText = Program.Data.Settings.LayingSurface.ToString();
             WebBrowserPrint.Document.GetElementById("MassFlowPanelHeating").InnerText = Program.Data.Settings.MassFlowPanelHeating.ToString();
             WebBrowserPrint.Document.GetElementById("NecessaryPressureLoss").InnerText = Program.Data.Settings.NecessaryPressureLoss.ToString();
@@ -226,8 +226,8 @@ namespace Alroro.GUI.WindowsForms.UserControls
                 WebBrowserPrint.Document.GetElementById("RadiatorDepth").InnerText = Program.Data.Settings.RadiatorDepth.ToString();
             }
             WebBrowserPrint.Document.GetElementById("RadiatorLength").InnerText = Program.Data.Settings.RadiatorLength.ToString();
-            WebBrowserPrint.Document.GetElementById("RadiatorName").InnerText = Program.Data.Settings.RadiatorName.Name.ToString();
-            WebBrowserPrint.Document.GetElementById("RadiatorType").InnerText = Program.Data.Settings.RadiatorType.Name.ToString();
+            WebBrowserPrint.Document.GetElementById("RadiatorName").InnerText = Program.Data.Settings.RadiatorName.Name;
+            WebBrowserPrint.Document.GetElementById("RadiatorType").InnerText = Program.Data.Settings.RadiatorType.Name;
 
             // Einheiten
             WebBrowserPrint.Document.GetElementById("UnitRadiatorLength").InnerText = Program.Language.Catalog.LabelUnitMilliMeter;
