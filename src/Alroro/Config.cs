@@ -44,12 +44,12 @@ namespace Alroro
 
         public bool IsQualavia
         {
-            get { return GetClient().Equals(1); }
+            get { return GetClient().Equals((int)Clients.Qualavia); }
         }
 
         public bool IsWelvoLor
         {
-            get { return GetClient().Equals(2); }
+            get { return GetClient().Equals((int)Clients.WelvoLor); }
         }
 
         public Clients GetClientType()
@@ -66,7 +66,7 @@ namespace Alroro
         /// </summary>
         public int GetClient()
         {
-            int id = 2;
+            int id = (int)Clients.WelvoLor;
             int _id = 0;
 
             // TryParse writes 0 to _id on failure, which is why id is assigned only when it

@@ -66,7 +66,7 @@ namespace Kombihahnblock
                 }
             }
 
-            ValidatorHeatingLoadRoom.ErrorMessage = String.Format(Alroro.i18n.Tools.PrepareForWeb(Server, Language.Catalog.ValidateIntegerBetween), "1", "1000");
+            ValidatorHeatingLoadRoom.ErrorMessage = String.Format(Alroro.i18n.Tools.PrepareForWeb(Server, Language.Catalog.ValidateIntegerBetween), ValidatorHeatingLoadRoom.MinimumValue, ValidatorHeatingLoadRoom.MaximumValue);
 
             // Synchronise content
             // After postback, it must be checked how the variables need to be set, e.g. by performing some edit

@@ -33,11 +33,11 @@ namespace Alroro.GUI.WindowsForms.UserControls
                 // The logo file name must match the pattern DocumentCompleted builds, "logo" +
                 // client number + ".png". For example, client 2 gives "logo2.png". Client numbers
                 // other than 1 and 2 write no logo file here.
-                if (Program.Config.GetClient() == 1)
+                if (Program.Config.IsQualavia)
                 {
                     Kombihahnblock_Standalone.Properties.Resources.logo1.Save(TempDir + Path.DirectorySeparatorChar + "logo1.png", ImageFormat.Png);
                 }
-                else if (Program.Config.GetClient() == 2)
+                else if (Program.Config.IsWelvoLor)
                 {
                     Kombihahnblock_Standalone.Properties.Resources.logo2.Save(TempDir + Path.DirectorySeparatorChar + "logo2.png", ImageFormat.Png);
                 }
