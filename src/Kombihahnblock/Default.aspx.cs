@@ -5,7 +5,7 @@ using Alroro.GUI;
 namespace Kombihahnblock
 {
     /// <summary>
-    /// 2. Seite: Angabe der Daten, z.B. Firmendaten, Objektdaten, Sonstiges
+    /// Angabe der Daten, z.B. Firmendaten, Objektdaten, Sonstiges
     /// </summary>
     public partial class _Default : Alroro.GUI.Web.Page
     {
